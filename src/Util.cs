@@ -53,6 +53,7 @@ namespace SimpleQueryAnalyzer
                     {
                         builder.Append(line);
                         line = sr.ReadLine();
+                        if (line != null) builder.AppendLine();
                     }
 
                     returnValue = builder.ToString();

@@ -1,0 +1,64 @@
+using System;
+using System.Data;
+using System.Data.SQLite;
+using System.IO;
+
+namespace SimpleQueryAnalyzer
+{
+    /// <summary>
+    /// Base of the DAOs of the configuration database, Config.db, that lies beside the program.
+    /// </summary>
+    public class HelperSQLite
+    {
+        public SQLiteConnection ConfigStringConnection()
+        {
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config.db");
+            return new SQLiteConnection("Data Source=" + file);
+        }
+
+        #region Metodos
+
+        /// <summary>
+        /// Opens the command's connection and closes it in finally, as HelperSql does.
+        /// </summary>
+        protected DataTable List(SQLiteCommand cmm)/// metodo que retorna uma lista
+        {
+            try
+            {
+                cmm.Connection.Open();
+                SQLiteDataAdapter aot = new SQLiteDataAdapter(cmm);
+                DataTable tblNiveis = new DataTable();
+                aot.Fill(tblNiveis);
+
+                return tblNiveis;
+            }
+            catch (SQLiteException exp)
+            {
+                throw new Exception(exp.Message.ToString());
+            }
+            finally
+            {
+                cmm.Connection.Close();
+            }
+        }
+
+        protected void Exec(SQLiteCommand cmm)/// metodo que executa uma instrução
+        {
+            try
+            {
+                cmm.Connection.Open();
+                cmm.ExecuteNonQuery();
+            }
+            catch (SQLiteException exp)
+            {
+                throw new Exception(exp.Message.ToString());
+            }
+            finally
+            {
+                cmm.Connection.Close();
+            }
+        }
+
+        #endregion
+    }
+}
