@@ -9,6 +9,6 @@ namespace SimpleQueryAnalyzer
         /// The placeholder order differs from Sql: {0} is the database path, then user, then
         /// password.
         /// </summary>
-        public static string Firebird = "User={1};Password={2};Database={0}";
+        public static string Firebird = "User={1};Password={2};Database=localhost:{0}";
     }
 }

@@ -1,4 +1,5 @@
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 // The jobs share the static Globals and run Windows Forms on one display.
@@ -18,9 +19,30 @@ namespace SimpleQueryAnalyzer.Tests
             return (T)form.GetType().GetField(field, Private).GetValue(form);
         }
 
-        public static void Call(object form, string method)
+        /// <summary>
+        /// Calls a handler with no arguments given, or another private method with the ones given.
+        /// </summary>
+        public static void Call(object form, string method, params object[] args)
         {
-            form.GetType().GetMethod(method, Private).Invoke(form, new object[] { null, System.EventArgs.Empty });
+            MethodInfo m = form.GetType().GetMethod(method, Private);
+            m.Invoke(form, m.GetParameters().Length == args.Length ? args : new object[] { null, System.EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Chooses a login tab, types into its text boxes (name, text, name, text...) as a user
+        /// would and clicks Login; the dialog's result tells whether it connected.
+        /// </summary>
+        public static DialogResult Login(int tab, params string[] typed)
+        {
+            using (LoginForm form = new LoginForm())
+            {
+                form.Show();
+                Get<TabControl>(form, "loginTabControl").SelectedIndex = tab;
+                for (int i = 0; i < typed.Length; i += 2)
+                    Get<TextBox>(form, typed[i]).Text = typed[i + 1];
+                Call(form, "loginAccessButton_Click");
+                return form.DialogResult;
+            }
         }
     }
 }
