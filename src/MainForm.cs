@@ -84,6 +84,14 @@ namespace SimpleQueryAnalyzer
             }
         }
 
+        private void MainForm_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.F5)
+            {
+                executeToolStripMenuItem_Click(sender, e);
+            }
+        }
+
         private void openToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (queryOpenFileDialog.ShowDialog() == DialogResult.OK)
