@@ -61,26 +61,31 @@ namespace SimpleQueryAnalyzer
             Thread thread = new Thread(OpenWaitingForm);
             thread.Start();
                       
-            DataTable dataSource = SqlDataSourceEnumerator.Instance.GetDataSources();
-
-            // limpar treeview
-            serversTreeView.Nodes.Clear();
-
-            // pegar servidores
-            TreeNode nodeServer = null;
-            foreach (DataRow row in dataSource.Rows)
+            try
             {
-                nodeServer = new TreeNode();
-                nodeServer.Text = string.Format("{0}\\{1} ({2})", row["ServerName"], row["Instancename"], row["Version"]);
-                // The Tag holds only server\instance, without the version, and okButton passes it
-                // on through Globals.Temp. When InstanceName is empty the tag ends in a backslash,
-                // e.g. "SRV01\".
-                nodeServer.Tag = string.Format("{0}\\{1}", row["ServerName"], row["InstanceName"]);
-                serversTreeView.Nodes.Add(nodeServer);
-            }
+                DataTable dataSource = SqlDataSourceEnumerator.Instance.GetDataSources();
 
-            // forcar finalizacao do reenssaio
-            thread.Abort();           
+                // limpar treeview
+                serversTreeView.Nodes.Clear();
+
+                // pegar servidores
+                TreeNode nodeServer = null;
+                foreach (DataRow row in dataSource.Rows)
+                {
+                    nodeServer = new TreeNode();
+                    nodeServer.Text = string.Format("{0}\\{1} ({2})", row["ServerName"], row["Instancename"], row["Version"]);
+                    // The Tag holds only server\instance, without the version, and okButton passes it
+                    // on through Globals.Temp. When InstanceName is empty the tag ends in a backslash,
+                    // e.g. "SRV01\".
+                    nodeServer.Tag = string.Format("{0}\\{1}", row["ServerName"], row["InstanceName"]);
+                    serversTreeView.Nodes.Add(nodeServer);
+                }
+            }
+            finally
+            {
+                // forcar finalizacao do reenssaio
+                thread.Abort();
+            }
         }
 
         private void cancelButton_Click(object sender, EventArgs e)

@@ -13,8 +13,7 @@ namespace SimpleQueryAnalyzer
         /// </summary>
         public DataTable Execute(string sql)
         {
-            sql = sql.ToUpper();
-            if (sql.StartsWith("SELECT "))
+            if (sql.ToUpper().StartsWith("SELECT "))
             {
                 return List(sql);
             }

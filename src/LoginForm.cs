@@ -123,6 +123,8 @@ namespace SimpleQueryAnalyzer {
 							} else {
 								loginString = String.Format(Provider.Access2007, fileAccessTextBox.Text);
 							}
+						} else {
+							loginString = String.Format((fileAccessTextBox.Text.EndsWith(".mdb") ? Provider.Access : Provider.Access2007) + "User ID={1};Password={2};", fileAccessTextBox.Text, loginAccessTextBox.Text, pwdAccessTextBox.Text);
 						}
 
 						try {
@@ -225,6 +227,7 @@ namespace SimpleQueryAnalyzer {
 			FindServerForm f = new FindServerForm();
 			f.ShowDialog();
 			serverSqlTextBox.Text = Globals.Temp;
+			f.Dispose();
 		}
 
 		private void searchFirebirdButton_Click(object sender, EventArgs e) {

@@ -41,6 +41,7 @@ namespace SimpleQueryAnalyzer
                 this.ListTables();
                 this.UpdateUI();
             }
+            loginForm.Dispose();
         }
 
         /// <summary>

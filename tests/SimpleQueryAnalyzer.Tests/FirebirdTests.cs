@@ -40,11 +40,12 @@ namespace SimpleQueryAnalyzer.Tests
             Connect("masterkey");
             using (MainForm main = new MainForm())
             {
-                Forms.Get<TextBox>(main, "queryTextBox").Text = "select nome from clientes order by id";
+                Forms.Get<TextBox>(main, "queryTextBox").Text = "select nome from clientes where cidade = 'Recife' order by id";
                 Forms.Call(main, "executeToolStripMenuItem_Click");
 
                 DataTable rows = (DataTable)Forms.Get<DataGridView>(main, "resultDataGridView").DataSource;
-                Assert.Equal(new[] { "Ana", "Bruno", "Carla" }, rows.Rows.Cast<DataRow>().Select(r => r["NOME"]));
+                // The literal keeps its case, so only the rows of Recife come back.
+                Assert.Equal(new[] { "Ana", "Bruno" }, rows.Rows.Cast<DataRow>().Select(r => r["NOME"]));
             }
         }
 
