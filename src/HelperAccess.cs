@@ -32,15 +32,15 @@ namespace SimpleQueryAnalyzer
             try
             {
                 Globals.connectionAccess.Open();                
-                OleDbDataAdapter aot = new OleDbDataAdapter(cmm);
-                DataTable tblNiveis = new DataTable();
-                aot.Fill(tblNiveis);
+                OleDbDataAdapter adapter = new OleDbDataAdapter(cmm);
+                DataTable table = new DataTable();
+                adapter.Fill(table);
 
-                return tblNiveis;
+                return table;
             }
             catch (OleDbException exp)
             {
-                throw new Exception(exp.Message.ToString());
+                throw new Exception(exp.Message);
             }
             finally
             {
@@ -55,7 +55,6 @@ namespace SimpleQueryAnalyzer
             try
             {
                 Globals.connectionAccess.Open();                
-                OleDbDataAdapter aot = new OleDbDataAdapter(cmm);
                 int result = cmm.ExecuteNonQuery();
 
                 if (result > 0)
@@ -65,11 +64,11 @@ namespace SimpleQueryAnalyzer
             }
             catch (OleDbException exp)
             {
-                throw new Exception(exp.Message.ToString());
+                throw new Exception(exp.Message);
             }
             catch (Exception exp)
             {
-                throw new Exception(exp.Message.ToString());
+                throw new Exception(exp.Message);
             }
             finally
             {
@@ -91,7 +90,7 @@ namespace SimpleQueryAnalyzer
             }
             catch (OleDbException exp)
             {
-                throw new Exception(exp.Message.ToString());
+                throw new Exception(exp.Message);
             }
             finally
             {

@@ -31,7 +31,7 @@ namespace SimpleQueryAnalyzer
             }
             catch (Exception exp)
             {
-                throw new Exception(exp.Message.ToString());
+                throw new Exception(exp.Message);
             }
         }
     }

@@ -31,15 +31,15 @@ namespace SimpleQueryAnalyzer
             try
             {
                 Globals.connectionFirebird.Open();
-                FbDataAdapter aot = new FbDataAdapter(cmm);
-                DataTable tblNiveis = new DataTable();
-                aot.Fill(tblNiveis);
+                FbDataAdapter adapter = new FbDataAdapter(cmm);
+                DataTable table = new DataTable();
+                adapter.Fill(table);
 
-                return tblNiveis;
+                return table;
             }
             catch (FbException exp)
             {
-                throw new Exception(exp.Message.ToString());
+                throw new Exception(exp.Message);
             }
             finally
             {
@@ -62,7 +62,7 @@ namespace SimpleQueryAnalyzer
             }
             catch (FbException exp)
             {
-                throw new Exception(exp.Message.ToString());
+                throw new Exception(exp.Message);
             }
             finally
             {
@@ -86,7 +86,7 @@ namespace SimpleQueryAnalyzer
             }
             catch (FbException exp)
             {
-                throw new Exception(exp.Message.ToString());
+                throw new Exception(exp.Message);
             }
             finally
             {

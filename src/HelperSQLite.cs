@@ -26,15 +26,15 @@ namespace SimpleQueryAnalyzer
             try
             {
                 cmm.Connection.Open();
-                SQLiteDataAdapter aot = new SQLiteDataAdapter(cmm);
-                DataTable tblNiveis = new DataTable();
-                aot.Fill(tblNiveis);
+                SQLiteDataAdapter adapter = new SQLiteDataAdapter(cmm);
+                DataTable table = new DataTable();
+                adapter.Fill(table);
 
-                return tblNiveis;
+                return table;
             }
             catch (SQLiteException exp)
             {
-                throw new Exception(exp.Message.ToString());
+                throw new Exception(exp.Message);
             }
             finally
             {
@@ -51,7 +51,7 @@ namespace SimpleQueryAnalyzer
             }
             catch (SQLiteException exp)
             {
-                throw new Exception(exp.Message.ToString());
+                throw new Exception(exp.Message);
             }
             finally
             {

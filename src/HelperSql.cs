@@ -34,15 +34,15 @@ namespace SimpleQueryAnalyzer
             try
             {
                 Globals.connectionSql.Open();                
-                SqlDataAdapter aot = new SqlDataAdapter(cmm);
-                DataTable tblNiveis = new DataTable();
-                aot.Fill(tblNiveis);
+                SqlDataAdapter adapter = new SqlDataAdapter(cmm);
+                DataTable table = new DataTable();
+                adapter.Fill(table);
 
-                return tblNiveis;
+                return table;
             }
             catch (SqlException exp)
             {
-                throw new Exception(exp.Message.ToString());
+                throw new Exception(exp.Message);
             }
             finally
             {
@@ -57,7 +57,6 @@ namespace SimpleQueryAnalyzer
             try
             {
                 Globals.connectionSql.Open();                
-                SqlDataAdapter aot = new SqlDataAdapter(cmm);
                 int result = cmm.ExecuteNonQuery();
 
                 if (result > 0)
@@ -67,7 +66,7 @@ namespace SimpleQueryAnalyzer
             }
             catch (SqlException exp)
             {
-                throw new Exception(exp.Message.ToString());
+                throw new Exception(exp.Message);
             }
             finally
             {
