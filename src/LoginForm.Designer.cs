@@ -18,7 +18,7 @@ namespace SimpleQueryAnalyzer {
 			this.fileAccessTextBox = new System.Windows.Forms.TextBox();
 			this.loginAccessTextBox = new System.Windows.Forms.TextBox();
 			this.pwdAccessTextBox = new System.Windows.Forms.TextBox();
-			this.loginAccessButton = new System.Windows.Forms.Button();
+			this.loginButton = new System.Windows.Forms.Button();
 			this.buttonCancelar = new System.Windows.Forms.Button();
 			this.label5 = new System.Windows.Forms.Label();
 			this.searchAccessButton = new System.Windows.Forms.Button();
@@ -124,15 +124,15 @@ namespace SimpleQueryAnalyzer {
 			this.pwdAccessTextBox.Size = new System.Drawing.Size(263, 20);
 			this.pwdAccessTextBox.TabIndex = 3;
 			// 
-			// loginAccessButton
+			// loginButton
 			// 
-			this.loginAccessButton.Location = new System.Drawing.Point(234, 271);
-			this.loginAccessButton.Name = "loginAccessButton";
-			this.loginAccessButton.Size = new System.Drawing.Size(75, 23);
-			this.loginAccessButton.TabIndex = 2;
-			this.loginAccessButton.Text = "Login";
-			this.loginAccessButton.UseVisualStyleBackColor = true;
-			this.loginAccessButton.Click += new System.EventHandler(this.loginAccessButton_Click);
+			this.loginButton.Location = new System.Drawing.Point(234, 271);
+			this.loginButton.Name = "loginButton";
+			this.loginButton.Size = new System.Drawing.Size(75, 23);
+			this.loginButton.TabIndex = 2;
+			this.loginButton.Text = "Login";
+			this.loginButton.UseVisualStyleBackColor = true;
+			this.loginButton.Click += new System.EventHandler(this.loginButton_Click);
 			// 
 			// buttonCancelar
 			// 
@@ -455,7 +455,7 @@ namespace SimpleQueryAnalyzer {
 			// 
 			// LoginForm
 			// 
-			this.AcceptButton = this.loginAccessButton;
+			this.AcceptButton = this.loginButton;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(226)))), ((int)(((byte)(226)))), ((int)(((byte)(226)))));
@@ -463,7 +463,7 @@ namespace SimpleQueryAnalyzer {
 			this.Controls.Add(this.loginTabControl);
 			this.Controls.Add(this.label5);
 			this.Controls.Add(this.buttonCancelar);
-			this.Controls.Add(this.loginAccessButton);
+			this.Controls.Add(this.loginButton);
 			this.Controls.Add(this.pictureBox2);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -474,8 +474,8 @@ namespace SimpleQueryAnalyzer {
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Conectar ao Arquivo ou Banco de Dados";
-			this.Load += new System.EventHandler(this.FrmLogin_Load);
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FrmLogin_KeyDown);
+			this.Load += new System.EventHandler(this.LoginForm_Load);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.LoginForm_KeyDown);
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
 			this.loginTabControl.ResumeLayout(false);
 			this.accessTabPage.ResumeLayout(false);
@@ -498,7 +498,7 @@ namespace SimpleQueryAnalyzer {
 		private System.Windows.Forms.TextBox fileAccessTextBox;
 		private System.Windows.Forms.TextBox loginAccessTextBox;
 		private System.Windows.Forms.TextBox pwdAccessTextBox;
-		private System.Windows.Forms.Button loginAccessButton;
+		private System.Windows.Forms.Button loginButton;
 		private System.Windows.Forms.Button buttonCancelar;
 		private System.Windows.Forms.Label label5;
 		private System.Windows.Forms.Button searchAccessButton;

@@ -54,14 +54,14 @@ namespace SimpleQueryAnalyzer {
 			this.UpdateUI();
 		}
 
-		private void FrmLogin_Load(object sender, EventArgs e) {
+		private void LoginForm_Load(object sender, EventArgs e) {
 			// Verificamos se devemos lembrar a senha
-			listConfig = new ConfigDao().Load("LoginForm", 0);
+			listConfig = new ConfigDao().Load("LoginForm", (int)Suport.Access);
 			foreach (DataRow dr in listConfig.Rows) {
 				try {
 					// Access
 					if (dr[0].ToString() == "LembrarSenhaAccess") { accessRememberCheckBox.Checked = Convert.ToBoolean(dr[1].ToString()); }
-					if (dr[0].ToString() == "ArquivoAccess") { fileAccessTextBox.Text = dr[1].ToString().ToString(); }
+					if (dr[0].ToString() == "ArquivoAccess") { fileAccessTextBox.Text = dr[1].ToString(); }
 					if (dr[0].ToString() == "LoginAccess") { loginAccessTextBox.Text = dr[1].ToString(); }
 					if (dr[0].ToString() == "SenhaAccess") { pwdAccessTextBox.Text = dr[1].ToString(); }
 				} catch { }
@@ -98,7 +98,7 @@ namespace SimpleQueryAnalyzer {
 			}
 		}
 		
-		private void loginAccessButton_Click(Object sender, EventArgs e) {
+		private void loginButton_Click(Object sender, EventArgs e) {
 			Boolean loginOk = false;
 			String loginString = "";
 			int tag = Convert.ToInt32(loginTabControl.SelectedTab.Tag);
@@ -132,7 +132,7 @@ namespace SimpleQueryAnalyzer {
 							Globals.fileName = fileAccessTextBox.Text;
 							loginOk = true;
 						} catch (Exception erro) {
-							MessageBox.Show(erro.Message.ToString(), this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+							MessageBox.Show(erro.Message, this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 							Globals.databaseConnected = Suport.None;
 							return;
 						}
@@ -157,7 +157,7 @@ namespace SimpleQueryAnalyzer {
 							Globals.serverName = serverSqlTextBox.Text;
 							loginOk = true;
 						} catch (Exception erro) {
-							MessageBox.Show(erro.Message.ToString(), this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+							MessageBox.Show(erro.Message, this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 							Globals.databaseConnected = Suport.None;
 							return;
 						}
@@ -179,7 +179,7 @@ namespace SimpleQueryAnalyzer {
 							Globals.fileName = fileFirebirdTextBox.Text;
 							loginOk = true;
 						} catch (Exception erro) {
-							MessageBox.Show(erro.Message.ToString(), this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+							MessageBox.Show(erro.Message, this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 							Globals.databaseConnected = Suport.None;
 							return;
 						}
@@ -187,7 +187,7 @@ namespace SimpleQueryAnalyzer {
 				}
 				new HelperCommon().GetSchema();
 			} catch(Exception erro) {
-				MessageBox.Show(erro.Message.ToString(), this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(erro.Message, this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 				Globals.databaseConnected = Suport.None;
 				return;
 			}
@@ -203,7 +203,7 @@ namespace SimpleQueryAnalyzer {
 			this.Close();
 		}
 
-		private void FrmLogin_KeyDown(object sender, KeyEventArgs e) {
+		private void LoginForm_KeyDown(object sender, KeyEventArgs e) {
 			if (e.KeyCode == Keys.Escape) {
 				buttonCancelar_Click(sender, e);
 			}

@@ -81,7 +81,7 @@ namespace SimpleQueryAnalyzer
             }
             catch (Exception erro)
             {
-                MessageBox.Show(erro.Message.ToString(), this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(erro.Message, this.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

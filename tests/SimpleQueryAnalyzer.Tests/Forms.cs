@@ -40,7 +40,7 @@ namespace SimpleQueryAnalyzer.Tests
                 Get<TabControl>(form, "loginTabControl").SelectedIndex = tab;
                 for (int i = 0; i < typed.Length; i += 2)
                     Get<TextBox>(form, typed[i]).Text = typed[i + 1];
-                Call(form, "loginAccessButton_Click");
+                Call(form, "loginButton_Click");
                 return form.DialogResult;
             }
         }
