@@ -75,7 +75,7 @@ namespace SimpleQueryAnalyzer
                     nodeServer = new TreeNode();
                     nodeServer.Text = string.Format("{0}\\{1} ({2})", row["ServerName"], row["Instancename"], row["Version"]);
                     // The Tag holds only server\instance, without the version, and okButton passes it
-                    // on through Globals.Temp. When InstanceName is empty the tag ends in a backslash,
+                    // on through Globals.selectedServer. When InstanceName is empty the tag ends in a backslash,
                     // e.g. "SRV01\".
                     nodeServer.Tag = string.Format("{0}\\{1}", row["ServerName"], row["InstanceName"]);
                     serversTreeView.Nodes.Add(nodeServer);
@@ -101,7 +101,7 @@ namespace SimpleQueryAnalyzer
             if (serversTreeView.SelectedNode == null || serversTreeView.SelectedNode.Tag == null)
                 return;
 
-            Globals.Temp = serversTreeView.SelectedNode.Tag.ToString();
+            Globals.selectedServer = serversTreeView.SelectedNode.Tag.ToString();
 
             this.DialogResult = DialogResult.OK;
             this.Close();

@@ -9,7 +9,7 @@ namespace SimpleQueryAnalyzer
     {
         public static string Language = "pt-BR";
         public static Suport databaseConnected = Suport.None;
-        public static string Temp;
+        public static string selectedServer;
         public static OleDbConnection connectionAccess;
         public static SqlConnection connectionSql;
         public static FbConnection connectionFirebird;

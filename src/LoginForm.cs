@@ -226,7 +226,7 @@ namespace SimpleQueryAnalyzer {
 		private void searchSqlButton_Click(object sender, EventArgs e) {
 			FindServerForm f = new FindServerForm();
 			f.ShowDialog();
-			serverSqlTextBox.Text = Globals.Temp;
+			serverSqlTextBox.Text = Globals.selectedServer;
 			f.Dispose();
 		}
 
